@@ -143,12 +143,12 @@ public class SpreadStatsOverlay : UnityEngine.MonoBehaviour
 				// The statistics panel is filled only for the first strain; for the second it
 				// stays blank under its heading.
 				if (vars.numberofchar == 1) {
-					UnityEngine.GUI.Label(new UnityEngine.Rect(UnityEngine.Screen.width * 0.53f, UnityEngine.Screen.height * 0.25f, UnityEngine.Screen.width * 0.43f, UnityEngine.Screen.height * 0.8f), String.Concat(new object[] { "IP adress: ", (object)IpOctet1, ".", (object)IpOctet2, ".", (object)IpOctet3, ".", (object)IpOctet4 }), font);
+					UnityEngine.GUI.Label(new UnityEngine.Rect(UnityEngine.Screen.width * 0.53f, UnityEngine.Screen.height * 0.25f, UnityEngine.Screen.width * 0.43f, UnityEngine.Screen.height * 0.8f), String.Concat(new object[] { "IP adress: ", IpOctet1, ".", IpOctet2, ".", IpOctet3, ".", IpOctet4 }), font);
 					UnityEngine.GUI.Label(new UnityEngine.Rect(UnityEngine.Screen.width * 0.53f, UnityEngine.Screen.height * 0.32f, UnityEngine.Screen.width * 0.43f, UnityEngine.Screen.height * 0.8f), String.Concat("Infected: ", (object)global::vars.Num_Infected), font);
 					UnityEngine.GUI.Label(new UnityEngine.Rect(UnityEngine.Screen.width * 0.53f, UnityEngine.Screen.height * 0.39f, UnityEngine.Screen.width * 0.43f, UnityEngine.Screen.height * 0.8f), String.Concat("Money: ", (object)global::vars.money), font);
 					UnityEngine.GUI.Label(new UnityEngine.Rect(UnityEngine.Screen.width * 0.53f, UnityEngine.Screen.height * 0.46f, UnityEngine.Screen.width * 0.43f, UnityEngine.Screen.height * 0.8f), String.Concat("Coins: ", (object)global::vars.coin), font);
 					UnityEngine.GUI.Label(new UnityEngine.Rect(UnityEngine.Screen.width * 0.53f, UnityEngine.Screen.height * 0.53f, UnityEngine.Screen.width * 0.43f, UnityEngine.Screen.height * 0.8f), String.Concat("Bosses defeated: ", (object)global::vars.boss_n_def), font);
-					UnityEngine.GUI.Label(new UnityEngine.Rect(UnityEngine.Screen.width * 0.53f, UnityEngine.Screen.height * 0.6f, ((float)UnityEngine.Screen.width * 0.43f), UnityEngine.Screen.height * 0.8f), String.Concat("Continents unlocked: ", (object)global::Core.num), font);
+					UnityEngine.GUI.Label(new UnityEngine.Rect(UnityEngine.Screen.width * 0.53f, UnityEngine.Screen.height * 0.6f, UnityEngine.Screen.width * 0.43f, UnityEngine.Screen.height * 0.8f), String.Concat("Continents unlocked: ", (object)global::Core.num), font);
 				}
 				else if (vars.numberofchar == 2) {
 
