@@ -24,10 +24,6 @@ public class SpreadStatsOverlay : UnityEngine.MonoBehaviour
 	[System.NonSerialized]
 	public static object IpOctet4;
 
-	public SpreadStatsOverlay() : base()
-	{
-	}
-
 	/// <summary>
 	/// The four octets are static, so every instance shares them and each Start overwrites what the
 	/// previous one rolled.
